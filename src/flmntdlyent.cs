@@ -102,8 +102,8 @@ namespace flmntdly_
         /// </summary>
         public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
         {
-            // Assigned before the try block because an out parameter must be set on every path,
-            // including the throwing one.
+            // Assigned before the try block, so the caller's URL is empty on every path, the
+            // throwing one included.
             sTargetURL = "";
             try
             {
